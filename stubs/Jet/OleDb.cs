@@ -2,8 +2,8 @@
 // Compiled into the program in namespace System.Data.OleDb, so the project's `using System.Data.OleDb;`
 // stays as written. A connection reads the Jet connection string's Data Source
 // (|DataDirectory|\X.mdb), loads database X from the plain SQL text file X.sql beside it into an
-// in-memory SQLite database (Mono.Data.Sqlite), and hands every command's SQL to SQLite.
-// Changes live only as long as the connection is open; nothing is written back to the file.
+// in-memory SQLite database (Mono.Data.Sqlite), once per process, and hands every command's SQL to
+// SQLite. Changes live as long as the process; nothing is written back to the file.
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -21,6 +21,9 @@ namespace System.Data.OleDb
 
     public sealed class OleDbConnection : DbConnection
     {
+        /// <summary>The loaded databases, by SQL file.</summary>
+        private static readonly Dictionary<string, SqliteConnection> Databases = new Dictionary<string, SqliteConnection>();
+
         private SqliteConnection sqlite;
 
         public override string ConnectionString { get; set; }
@@ -45,27 +48,29 @@ namespace System.Data.OleDb
 
         public override void Open()
         {
-            string file = DatabaseFile();
-            if (!File.Exists(file))
+            string file = Path.GetFullPath(DatabaseFile());
+            lock (Databases)
             {
-                throw new FileNotFoundException("Database file not found: " + file, file);
+                if (!Databases.TryGetValue(file, out sqlite))
+                {
+                    if (!File.Exists(file))
+                    {
+                        throw new FileNotFoundException("Database file not found: " + file, file);
+                    }
+                    sqlite = new SqliteConnection("Data Source=:memory:");
+                    sqlite.Open();
+                    using (SqliteCommand load = new SqliteCommand(File.ReadAllText(file), sqlite))
+                    {
+                        load.ExecuteNonQuery();
+                    }
+                    Databases.Add(file, sqlite);
+                }
             }
-            SqliteConnection connection = new SqliteConnection("Data Source=:memory:");
-            connection.Open();
-            using (SqliteCommand load = new SqliteCommand(File.ReadAllText(file), connection))
-            {
-                load.ExecuteNonQuery();
-            }
-            sqlite = connection;
         }
 
         public override void Close()
         {
-            if (sqlite != null)
-            {
-                sqlite.Dispose();
-                sqlite = null;
-            }
+            sqlite = null;
         }
 
         public override void ChangeDatabase(string databaseName)

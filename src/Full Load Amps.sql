@@ -1,0 +1,43 @@
+-- Full Load Amps: transformer rated current, kVA x 1000 / V (single phase) and kVA x 1000 / (V x 1.732)
+-- (three phase), to one decimal.
+CREATE TABLE [Single Phase Transformers] (ID INTEGER PRIMARY KEY, [KVA Rating] TEXT, [120 V] TEXT, [208 V] TEXT, [240 V] TEXT, [277 V] TEXT, [480 V] TEXT, [600 V] TEXT);
+INSERT INTO [Single Phase Transformers] VALUES (1, '0.05', '0.4', '0.2', '0.2', '0.2', '0.1', '0.1');
+INSERT INTO [Single Phase Transformers] VALUES (2, '0.075', '0.6', '0.4', '0.3', '0.3', '0.2', '0.1');
+INSERT INTO [Single Phase Transformers] VALUES (3, '0.1', '0.8', '0.5', '0.4', '0.4', '0.2', '0.2');
+INSERT INTO [Single Phase Transformers] VALUES (4, '0.15', '1.2', '0.7', '0.6', '0.5', '0.3', '0.2');
+INSERT INTO [Single Phase Transformers] VALUES (5, '0.25', '2.1', '1.2', '1', '0.9', '0.5', '0.4');
+INSERT INTO [Single Phase Transformers] VALUES (6, '0.5', '4.2', '2.4', '2.1', '1.8', '1', '0.8');
+INSERT INTO [Single Phase Transformers] VALUES (7, '0.75', '6.2', '3.6', '3.1', '2.7', '1.6', '1.2');
+INSERT INTO [Single Phase Transformers] VALUES (8, '1', '8.3', '4.8', '4.2', '3.6', '2.1', '1.7');
+INSERT INTO [Single Phase Transformers] VALUES (9, '1.5', '12.5', '7.2', '6.2', '5.4', '3.1', '2.5');
+INSERT INTO [Single Phase Transformers] VALUES (10, '2', '16.7', '9.6', '8.3', '7.2', '4.2', '3.3');
+INSERT INTO [Single Phase Transformers] VALUES (11, '3', '25', '14.4', '12.5', '10.8', '6.2', '5');
+INSERT INTO [Single Phase Transformers] VALUES (12, '5', '41.7', '24', '20.8', '18.1', '10.4', '8.3');
+INSERT INTO [Single Phase Transformers] VALUES (13, '7.5', '62.5', '36.1', '31.2', '27.1', '15.6', '12.5');
+INSERT INTO [Single Phase Transformers] VALUES (14, '10', '83.3', '48.1', '41.7', '36.1', '20.8', '16.7');
+INSERT INTO [Single Phase Transformers] VALUES (15, '15', '125', '72.1', '62.5', '54.2', '31.2', '25');
+INSERT INTO [Single Phase Transformers] VALUES (16, '25', '208.3', '120.2', '104.2', '90.3', '52.1', '41.7');
+INSERT INTO [Single Phase Transformers] VALUES (17, '37.5', '312.5', '180.3', '156.2', '135.4', '78.1', '62.5');
+INSERT INTO [Single Phase Transformers] VALUES (18, '50', '416.7', '240.4', '208.3', '180.5', '104.2', '83.3');
+INSERT INTO [Single Phase Transformers] VALUES (19, '75', '625', '360.6', '312.5', '270.8', '156.2', '125');
+INSERT INTO [Single Phase Transformers] VALUES (20, '100', '833.3', '480.8', '416.7', '361', '208.3', '166.7');
+INSERT INTO [Single Phase Transformers] VALUES (21, '167', '1391.7', '802.9', '695.8', '602.9', '347.9', '278.3');
+INSERT INTO [Single Phase Transformers] VALUES (22, '200', '1666.7', '961.5', '833.3', '722', '416.7', '333.3');
+INSERT INTO [Single Phase Transformers] VALUES (23, '250', '2083.3', '1201.9', '1041.7', '902.5', '520.8', '416.7');
+
+CREATE TABLE [3 Phase Transfomers] (ID INTEGER PRIMARY KEY, [KVA Rating] TEXT, [208 V] TEXT, [240 V] TEXT, [480 V] TEXT, [600 V] TEXT, [2400 V] TEXT, [4160 V] TEXT, [7,200 V] TEXT, [12,000 V] TEXT, [12,470 V] TEXT, [13,200 V] TEXT, [13,800 V] TEXT, [22,900 V] TEXT, [34,400 V] TEXT);
+INSERT INTO [3 Phase Transfomers] VALUES (1, '3', '8.3', '7.2', '3.6', '2.9', '0.7', '0.4', '0.2', '0.1', '0.1', '0.1', '0.1', '0.1', '0.1');
+INSERT INTO [3 Phase Transfomers] VALUES (2, '6', '16.7', '14.4', '7.2', '5.8', '1.4', '0.8', '0.5', '0.3', '0.3', '0.3', '0.3', '0.2', '0.1');
+INSERT INTO [3 Phase Transfomers] VALUES (3, '9', '25', '21.7', '10.8', '8.7', '2.2', '1.2', '0.7', '0.4', '0.4', '0.4', '0.4', '0.2', '0.2');
+INSERT INTO [3 Phase Transfomers] VALUES (4, '15', '41.6', '36.1', '18', '14.4', '3.6', '2.1', '1.2', '0.7', '0.7', '0.7', '0.6', '0.4', '0.3');
+INSERT INTO [3 Phase Transfomers] VALUES (5, '30', '83.3', '72.2', '36.1', '28.9', '7.2', '4.2', '2.4', '1.4', '1.4', '1.3', '1.3', '0.8', '0.5');
+INSERT INTO [3 Phase Transfomers] VALUES (6, '45', '124.9', '108.3', '54.1', '43.3', '10.8', '6.2', '3.6', '2.2', '2.1', '2', '1.9', '1.1', '0.8');
+INSERT INTO [3 Phase Transfomers] VALUES (7, '75', '208.2', '180.4', '90.2', '72.2', '18', '10.4', '6', '3.6', '3.5', '3.3', '3.1', '1.9', '1.3');
+INSERT INTO [3 Phase Transfomers] VALUES (8, '112.5', '312.3', '270.6', '135.3', '108.3', '27.1', '15.6', '9', '5.4', '5.2', '4.9', '4.7', '2.8', '1.9');
+INSERT INTO [3 Phase Transfomers] VALUES (9, '150', '416.4', '360.8', '180.4', '144.3', '36.1', '20.8', '12', '7.2', '6.9', '6.6', '6.3', '3.8', '2.5');
+INSERT INTO [3 Phase Transfomers] VALUES (10, '225', '624.5', '541.3', '270.6', '216.5', '54.1', '31.2', '18', '10.8', '10.4', '9.8', '9.4', '5.7', '3.8');
+INSERT INTO [3 Phase Transfomers] VALUES (11, '300', '832.7', '721.7', '360.8', '288.7', '72.2', '41.6', '24.1', '14.4', '13.9', '13.1', '12.6', '7.6', '5');
+INSERT INTO [3 Phase Transfomers] VALUES (12, '500', '1387.9', '1202.8', '601.4', '481.1', '120.3', '69.4', '40.1', '24.1', '23.1', '21.9', '20.9', '12.6', '8.4');
+INSERT INTO [3 Phase Transfomers] VALUES (13, '750', '2081.8', '1804.2', '902.1', '721.7', '180.4', '104.1', '60.1', '36.1', '34.7', '32.8', '31.4', '18.9', '12.6');
+INSERT INTO [3 Phase Transfomers] VALUES (14, '1000', '2775.7', '2405.6', '1202.8', '962.3', '240.6', '138.8', '80.2', '48.1', '46.3', '43.7', '41.8', '25.2', '16.8');
+INSERT INTO [3 Phase Transfomers] VALUES (15, '1500', '4163.6', '3608.4', '1804.2', '1443.4', '360.8', '208.2', '120.3', '72.2', '69.4', '65.6', '62.8', '37.8', '25.2');

@@ -1,0 +1,48 @@
+-- RacewayFill: conductor areas (NEC Chapter 9 Table 5, in²) and raceway areas (Table 4, total
+-- internal area at 100 %, in²). An empty cell: no such size.
+CREATE TABLE [wireArea] (ID INTEGER PRIMARY KEY, [Size] TEXT, [RHH] TEXT, [TW] TEXT, [TFN] TEXT, [THHN] TEXT, [XHH] TEXT);
+INSERT INTO [wireArea] VALUES (1, '18', '', '', '0.0055', '', '');
+INSERT INTO [wireArea] VALUES (2, '16', '', '', '0.0072', '', '');
+INSERT INTO [wireArea] VALUES (3, '14', '0.0293', '0.0139', '', '0.0097', '0.0139');
+INSERT INTO [wireArea] VALUES (4, '12', '0.0353', '0.0181', '', '0.0133', '0.0181');
+INSERT INTO [wireArea] VALUES (5, '10', '0.0437', '0.0243', '', '0.0211', '0.0243');
+INSERT INTO [wireArea] VALUES (6, '8', '0.0835', '0.0437', '', '0.0366', '0.0437');
+INSERT INTO [wireArea] VALUES (7, '6', '0.1041', '0.0726', '', '0.0507', '0.0590');
+INSERT INTO [wireArea] VALUES (8, '4', '0.1333', '0.0973', '', '0.0824', '0.0814');
+INSERT INTO [wireArea] VALUES (9, '3', '0.1521', '0.1134', '', '0.0973', '0.0962');
+INSERT INTO [wireArea] VALUES (10, '2', '0.1750', '0.1333', '', '0.1158', '0.1146');
+INSERT INTO [wireArea] VALUES (11, '1', '0.2660', '0.1901', '', '0.1562', '0.1534');
+INSERT INTO [wireArea] VALUES (12, '1/0', '0.3039', '0.2223', '', '0.1855', '0.1825');
+INSERT INTO [wireArea] VALUES (13, '2/0', '0.3505', '0.2624', '', '0.2223', '0.2190');
+INSERT INTO [wireArea] VALUES (14, '3/0', '0.4072', '0.3117', '', '0.2679', '0.2642');
+INSERT INTO [wireArea] VALUES (15, '4/0', '0.4754', '0.3718', '', '0.3237', '0.3197');
+INSERT INTO [wireArea] VALUES (16, '250', '0.6291', '0.4596', '', '0.3970', '0.3904');
+INSERT INTO [wireArea] VALUES (17, '300', '0.7088', '0.5281', '', '0.4608', '0.4536');
+INSERT INTO [wireArea] VALUES (18, '350', '0.7870', '0.5958', '', '0.5242', '0.5166');
+INSERT INTO [wireArea] VALUES (19, '400', '0.8626', '0.6619', '', '0.5863', '0.5782');
+INSERT INTO [wireArea] VALUES (20, '500', '1.0082', '0.7901', '', '0.7073', '0.6984');
+INSERT INTO [wireArea] VALUES (21, '600', '1.2135', '0.9729', '', '0.8676', '0.8709');
+INSERT INTO [wireArea] VALUES (22, '700', '1.3561', '1.1010', '', '0.9887', '0.9923');
+INSERT INTO [wireArea] VALUES (23, '750', '1.4272', '1.1652', '', '1.0496', '1.0532');
+INSERT INTO [wireArea] VALUES (24, '800', '1.4957', '1.2272', '', '1.1085', '1.1122');
+INSERT INTO [wireArea] VALUES (25, '900', '1.6377', '1.3561', '', '1.2311', '1.2351');
+INSERT INTO [wireArea] VALUES (26, '1000', '1.7719', '1.4784', '', '1.3478', '1.3519');
+INSERT INTO [wireArea] VALUES (27, '1250', '2.3479', '1.8602', '', '', '1.7180');
+INSERT INTO [wireArea] VALUES (28, '1500', '2.6938', '2.1695', '', '', '2.0157');
+INSERT INTO [wireArea] VALUES (29, '1750', '3.0357', '2.4773', '', '', '2.3127');
+INSERT INTO [wireArea] VALUES (30, '2000', '3.3719', '2.7818', '', '', '2.6073');
+
+CREATE TABLE [conduitArea] (ID INTEGER PRIMARY KEY, [Size] TEXT, [EMT] TEXT, [ENT] TEXT, [FMT] TEXT, [IMC] TEXT, [LFNC-B] TEXT, [LFNC-A] TEXT, [LFMC] TEXT, [RMC] TEXT, [Sch 80 PVC] TEXT, [Sch 40 PVC] TEXT, [Type A PVC] TEXT, [Type EB PVC] TEXT);
+INSERT INTO [conduitArea] VALUES (1, '3/8"', '', '', '0.116', '', '0.192', '0.192', '0.192', '', '', '', '', '');
+INSERT INTO [conduitArea] VALUES (2, '1/2"', '0.304', '0.285', '0.317', '0.342', '0.314', '0.312', '0.314', '0.314', '0.217', '0.285', '0.385', '');
+INSERT INTO [conduitArea] VALUES (3, '3/4"', '0.533', '0.508', '0.533', '0.586', '0.541', '0.535', '0.541', '0.549', '0.409', '0.508', '0.650', '');
+INSERT INTO [conduitArea] VALUES (4, '1"', '0.864', '0.832', '0.817', '0.959', '0.873', '0.854', '0.873', '0.887', '0.688', '0.832', '1.084', '');
+INSERT INTO [conduitArea] VALUES (5, '1 1/4"', '1.496', '1.453', '1.277', '1.647', '1.528', '1.502', '1.277', '1.526', '1.237', '1.453', '1.767', '');
+INSERT INTO [conduitArea] VALUES (6, '1 1/2"', '2.036', '1.986', '1.858', '2.225', '1.981', '2.018', '1.858', '2.071', '1.711', '1.986', '2.324', '');
+INSERT INTO [conduitArea] VALUES (7, '2"', '3.356', '3.291', '3.269', '3.630', '3.246', '3.329', '3.269', '3.408', '2.874', '3.291', '3.647', '3.874');
+INSERT INTO [conduitArea] VALUES (8, '2 1/2"', '5.858', '', '4.909', '5.135', '', '', '4.881', '4.866', '4.119', '4.695', '5.453', '');
+INSERT INTO [conduitArea] VALUES (9, '3"', '8.846', '', '7.069', '7.922', '', '', '7.475', '7.499', '6.442', '7.268', '8.194', '8.709');
+INSERT INTO [conduitArea] VALUES (10, '3 1/2"', '11.545', '', '9.621', '10.584', '', '', '9.731', '10.010', '8.688', '9.737', '10.694', '11.365');
+INSERT INTO [conduitArea] VALUES (11, '4"', '14.753', '', '12.566', '13.631', '', '', '12.692', '12.882', '11.258', '12.554', '13.723', '14.448');
+INSERT INTO [conduitArea] VALUES (12, '5"', '', '', '', '', '', '', '', '20.212', '17.855', '19.761', '', '22.195');
+INSERT INTO [conduitArea] VALUES (13, '6"', '', '', '', '', '', '', '', '29.158', '25.598', '28.567', '', '31.530');
