@@ -15,8 +15,6 @@ namespace NEC_Calc {
 
         private Standard_Box_FillDataTable tableStandard_Box_Fill;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public Box_FillDataSet() {
             this.BeginInit();

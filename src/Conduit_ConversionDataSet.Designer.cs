@@ -15,8 +15,6 @@ namespace NEC_Calc {
 
         private Conduit_ConversionDataTable tableConduit_Conversion;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public Conduit_ConversionDataSet() {
             this.BeginInit();

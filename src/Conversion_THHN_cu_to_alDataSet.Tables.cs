@@ -22,8 +22,6 @@ namespace NEC_Calc {
         private _90deg_c_CU_to_AL_pvc40DataTable table90deg_c_CU_to_AL_pvc40;
         private _90deg_c_CU_to_AL_rmcDataTable table90deg_c_CU_to_AL_rmc;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public Conversion_THHN_cu_to_alDataSet() {
             this.BeginInit();

@@ -16,8 +16,6 @@ namespace NEC_Calc {
         private Single_Phase_TransformersDataTable tableSingle_Phase_Transformers;
         private _3_Phase_TransfomersDataTable table3_Phase_Transfomers;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public Full_Load_AmpsDataSet() {
             this.BeginInit();

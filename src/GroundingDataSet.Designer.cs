@@ -16,8 +16,6 @@ namespace NEC_Calc {
         private Equipment_Grounding_ConductorsDataTable tableEquipment_Grounding_Conductors;
         private Grounding_Electrode_ConductorDataTable tableGrounding_Electrode_Conductor;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public GroundingDataSet() {
             this.BeginInit();

@@ -19,8 +19,6 @@ namespace NEC_Calc {
         private _3_Phase_wdsDataTable table3_Phase_wds;
         private _Single_PhaeDataTable tableSingle_Phae;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public Motor_Starter_SizingDataSet() {
             this.BeginInit();

@@ -18,8 +18,6 @@ namespace NEC_Calc {
         private _430_149DataTable table430_149;
         private _430_150DataTable table430_150;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public MotorsDataSet() {
             this.BeginInit();

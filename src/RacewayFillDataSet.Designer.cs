@@ -16,8 +16,6 @@ namespace NEC_Calc {
         private conduitAreaDataTable tableconduitArea;
         private wireAreaDataTable tablewireArea;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public RacewayFillDataSet() {
             this.BeginInit();

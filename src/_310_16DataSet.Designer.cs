@@ -17,8 +17,6 @@ namespace NEC_Calc {
         private AluminumDataTable tableAluminum;
         private TempCorrCDataTable tableTempCorrC;
 
-        private SchemaSerializationMode _schemaSerializationMode = SchemaSerializationMode.IncludeSchema;
-
         [DebuggerNonUserCode]
         public _310_16DataSet() {
             this.BeginInit();

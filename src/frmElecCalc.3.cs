@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using CalcFiles;
 using System.Windows.Forms;
 using Manco.Licensing;
 

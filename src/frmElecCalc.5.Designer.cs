@@ -18,13 +18,6 @@ namespace NEC_Calc
         private ComboBox cbxXOCPD3KVA;
         private int XOCPD3pSV;
         private int XOCPD1pSV;
-        private int XOCPD3pPV;
-        private int XOCPD1pPV;
-        private double XOCPD1pPA;
-        private double XOCPD1pSA;
-        private double XOCPDpo1pPocpd;
-        private double XOCPDps1pPocpd;
-        private double XOCPDps1pSocpd;
 
         private void updateXOCPD1poPA()
         {

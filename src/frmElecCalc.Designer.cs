@@ -647,6 +647,7 @@ namespace NEC_Calc
             this.cbxRFillWI5 = new System.Windows.Forms.ComboBox();
             this.cbxRFillctSize = new System.Windows.Forms.ComboBox();
             this.conduitAreaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.conduitAreaBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
             this.cbxRFillctType = new System.Windows.Forms.ComboBox();
             this.tabStarters = new System.Windows.Forms.TabPage();
             this.panel8 = new System.Windows.Forms.Panel();
@@ -849,6 +850,7 @@ namespace NEC_Calc
             this._90deg_c_CU_to_AL_rmcTableAdapter = new NEC_Calc.Conversion_THHN_cu_to_alDataSetTableAdapters._90deg_c_CU_to_AL_rmcTableAdapter();
             this.conduit_ConversionTableAdapter = new NEC_Calc.Conduit_ConversionDataSetTableAdapters.Conduit_ConversionTableAdapter();
             this.conduitAreaTableAdapter = new NEC_Calc.RacewayFillDataSetTableAdapters.conduitAreaTableAdapter();
+            this.wireAreaTableAdapter = new NEC_Calc.RacewayFillDataSetTableAdapters.wireAreaTableAdapter();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
