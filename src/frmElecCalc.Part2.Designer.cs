@@ -323,15 +323,15 @@ namespace NEC_Calc
             this.pnlAlum.Controls.Add(this.lblAlum);
             this.pnlAlum.Location = new System.Drawing.Point(393, 30);
             this.pnlAlum.Name = "pnlAlum";
-            this.pnlAlum.Size = new System.Drawing.Size(370, 458);
+            this.pnlAlum.Size = new System.Drawing.Size(370, 415);
             this.pnlAlum.TabIndex = 0;
             // gbxMoreThan3A
             this.gbxMoreThan3A.Controls.Add(this.lblNumCCCa);
             this.gbxMoreThan3A.Controls.Add(this.tbxNumCCCa);
             this.gbxMoreThan3A.Controls.Add(this.cbxNumCCCa);
-            this.gbxMoreThan3A.Location = new System.Drawing.Point(10, 355);
+            this.gbxMoreThan3A.Location = new System.Drawing.Point(10, 330);
             this.gbxMoreThan3A.Name = "gbxMoreThan3A";
-            this.gbxMoreThan3A.Size = new System.Drawing.Size(345, 90);
+            this.gbxMoreThan3A.Size = new System.Drawing.Size(345, 75);
             this.gbxMoreThan3A.TabIndex = 0;
             this.gbxMoreThan3A.TabStop = false;
             this.gbxMoreThan3A.Text = "More Than Three Current-Carrying Conductors";
@@ -371,7 +371,7 @@ namespace NEC_Calc
             this.gbxAtempAdj.Controls.Add(this.cbxTCa);
             this.gbxAtempAdj.Location = new System.Drawing.Point(10, 245);
             this.gbxAtempAdj.Name = "gbxAtempAdj";
-            this.gbxAtempAdj.Size = new System.Drawing.Size(345, 100);
+            this.gbxAtempAdj.Size = new System.Drawing.Size(345, 75);
             this.gbxAtempAdj.TabIndex = 0;
             this.gbxAtempAdj.TabStop = false;
             this.gbxAtempAdj.Text = "Ambient Temperature Correction";
@@ -545,15 +545,15 @@ namespace NEC_Calc
             this.pnlCopper.Controls.Add(this.gbxSizeAmp);
             this.pnlCopper.Location = new System.Drawing.Point(15, 30);
             this.pnlCopper.Name = "pnlCopper";
-            this.pnlCopper.Size = new System.Drawing.Size(370, 458);
+            this.pnlCopper.Size = new System.Drawing.Size(370, 415);
             this.pnlCopper.TabIndex = 0;
             // gbxMoreThan3
             this.gbxMoreThan3.Controls.Add(this.lblNumCCCc);
             this.gbxMoreThan3.Controls.Add(this.tbxNumCCCc);
             this.gbxMoreThan3.Controls.Add(this.cbxNumCCCc);
-            this.gbxMoreThan3.Location = new System.Drawing.Point(10, 355);
+            this.gbxMoreThan3.Location = new System.Drawing.Point(10, 330);
             this.gbxMoreThan3.Name = "gbxMoreThan3";
-            this.gbxMoreThan3.Size = new System.Drawing.Size(345, 90);
+            this.gbxMoreThan3.Size = new System.Drawing.Size(345, 75);
             this.gbxMoreThan3.TabIndex = 0;
             this.gbxMoreThan3.TabStop = false;
             this.gbxMoreThan3.Text = "More Than Three Current-Carrying Conductors";
@@ -593,7 +593,7 @@ namespace NEC_Calc
             this.gbxCtempAdj.Controls.Add(this.cbxTCc);
             this.gbxCtempAdj.Location = new System.Drawing.Point(10, 245);
             this.gbxCtempAdj.Name = "gbxCtempAdj";
-            this.gbxCtempAdj.Size = new System.Drawing.Size(345, 100);
+            this.gbxCtempAdj.Size = new System.Drawing.Size(345, 75);
             this.gbxCtempAdj.TabIndex = 0;
             this.gbxCtempAdj.TabStop = false;
             this.gbxCtempAdj.Text = "Ambient Temperature Correction";
@@ -760,7 +760,7 @@ namespace NEC_Calc
             this.lblCopper.TabIndex = 0;
             this.lblCopper.Text = "Copper";
             // btnTCadjAmp
-            this.btnTCadjAmp.Location = new System.Drawing.Point(285, 471);
+            this.btnTCadjAmp.Location = new System.Drawing.Point(285, 451);
             this.btnTCadjAmp.Name = "btnTCadjAmp";
             this.btnTCadjAmp.Size = new System.Drawing.Size(75, 23);
             this.btnTCadjAmp.TabIndex = 1;
@@ -777,7 +777,7 @@ namespace NEC_Calc
             this.cbxTCc75.DataSource = this.tempCorrCBindingSource;
             this.cbxTCc75.DisplayMember = "75";
             this.cbxTCc75.FormattingEnabled = true;
-            this.cbxTCc75.Location = new System.Drawing.Point(215, 472);
+            this.cbxTCc75.Location = new System.Drawing.Point(215, 452);
             this.cbxTCc75.Name = "cbxTCc75";
             this.cbxTCc75.Size = new System.Drawing.Size(60, 21);
             this.cbxTCc75.TabIndex = 0;
@@ -785,14 +785,14 @@ namespace NEC_Calc
             this.cbxTCc90.DataSource = this.tempCorrCBindingSource;
             this.cbxTCc90.DisplayMember = "90";
             this.cbxTCc90.FormattingEnabled = true;
-            this.cbxTCc90.Location = new System.Drawing.Point(215, 472);
+            this.cbxTCc90.Location = new System.Drawing.Point(215, 452);
             this.cbxTCc90.Name = "cbxTCc90";
             this.cbxTCc90.Size = new System.Drawing.Size(60, 21);
             this.cbxTCc90.TabIndex = 0;
             this.cbxTCc90.Visible = false;
             // lblTCfactor
             this.lblTCfactor.AutoSize = true;
-            this.lblTCfactor.Location = new System.Drawing.Point(30, 476);
+            this.lblTCfactor.Location = new System.Drawing.Point(30, 456);
             this.lblTCfactor.Name = "lblTCfactor";
             this.lblTCfactor.Size = new System.Drawing.Size(163, 13);
             this.lblTCfactor.TabIndex = 0;
@@ -801,7 +801,7 @@ namespace NEC_Calc
             this.cbxTCa75.DataSource = this.tempCorrCBindingSource1;
             this.cbxTCa75.DisplayMember = "75";
             this.cbxTCa75.FormattingEnabled = true;
-            this.cbxTCa75.Location = new System.Drawing.Point(593, 472);
+            this.cbxTCa75.Location = new System.Drawing.Point(593, 452);
             this.cbxTCa75.Name = "cbxTCa75";
             this.cbxTCa75.Size = new System.Drawing.Size(60, 21);
             this.cbxTCa75.TabIndex = 0;
@@ -809,7 +809,7 @@ namespace NEC_Calc
             this.cbxTCa90.DataSource = this.tempCorrCBindingSource1;
             this.cbxTCa90.DisplayMember = "90";
             this.cbxTCa90.FormattingEnabled = true;
-            this.cbxTCa90.Location = new System.Drawing.Point(593, 472);
+            this.cbxTCa90.Location = new System.Drawing.Point(593, 452);
             this.cbxTCa90.Name = "cbxTCa90";
             this.cbxTCa90.Size = new System.Drawing.Size(60, 21);
             this.cbxTCa90.TabIndex = 0;
@@ -818,14 +818,14 @@ namespace NEC_Calc
             this.cbxTCc60.DataSource = this.tempCorrCBindingSource;
             this.cbxTCc60.DisplayMember = "60";
             this.cbxTCc60.FormattingEnabled = true;
-            this.cbxTCc60.Location = new System.Drawing.Point(215, 472);
+            this.cbxTCc60.Location = new System.Drawing.Point(215, 452);
             this.cbxTCc60.Name = "cbxTCc60";
             this.cbxTCc60.Size = new System.Drawing.Size(60, 21);
             this.cbxTCc60.TabIndex = 0;
             this.cbxTCc60.Visible = false;
             // label1
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(408, 476);
+            this.label1.Location = new System.Drawing.Point(408, 456);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(163, 13);
             this.label1.TabIndex = 0;
@@ -834,13 +834,13 @@ namespace NEC_Calc
             this.cbxTCa60.DataSource = this.tempCorrCBindingSource1;
             this.cbxTCa60.DisplayMember = "60";
             this.cbxTCa60.FormattingEnabled = true;
-            this.cbxTCa60.Location = new System.Drawing.Point(593, 472);
+            this.cbxTCa60.Location = new System.Drawing.Point(593, 452);
             this.cbxTCa60.Name = "cbxTCa60";
             this.cbxTCa60.Size = new System.Drawing.Size(60, 21);
             this.cbxTCa60.TabIndex = 0;
             this.cbxTCa60.Visible = false;
             // btnTCadjAmpA
-            this.btnTCadjAmpA.Location = new System.Drawing.Point(663, 471);
+            this.btnTCadjAmpA.Location = new System.Drawing.Point(663, 451);
             this.btnTCadjAmpA.Name = "btnTCadjAmpA";
             this.btnTCadjAmpA.Size = new System.Drawing.Size(75, 23);
             this.btnTCadjAmpA.TabIndex = 2;
