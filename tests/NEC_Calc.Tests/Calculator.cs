@@ -75,6 +75,36 @@ namespace NEC_Calc.Tests
             Get<ComboBox>(form, "cbxXOCPD1KVA").SelectedIndex = 4;
         }
 
+        /// <summary>Brings the page to the front, with the pages that hold it, as a click on each tab does.</summary>
+        public static void ShowPage(frmElecCalc form, string page)
+        {
+            for (Control c = Get<TabPage>(form, page); c is TabPage; c = c.Parent.Parent)
+            {
+                ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+        }
+
+        /// <summary>Raises one of a control's events through its On... method, as Windows Forms does for input.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, Private).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Types the text into the box: each key's KeyPress, then the character, unless the handler swallowed it.</summary>
+        public static void Type(TextBox box, string text)
+        {
+            foreach (char key in text)
+            {
+                KeyPressEventArgs press = new KeyPressEventArgs(key);
+                Raise(box, "OnKeyPress", press);
+                if (!press.Handled)
+                {
+                    box.Text += key;
+                }
+            }
+        }
+
         /// <summary>A private field of the form: a control, a DataSet or a working value.</summary>
         public static T Get<T>(frmElecCalc form, string name)
         {
