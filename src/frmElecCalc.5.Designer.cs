@@ -207,6 +207,7 @@ namespace NEC_Calc
                 if (XOCPD1pPA < 2)
                 {
                     XOCPDpo1pPocpd = XOCPD1pPA * 3;
+                    lblXOCPD1pPO.Text = Convert.ToString(Math.Round(XOCPDpo1pPocpd, 3, MidpointRounding.AwayFromZero));
                 }
                 else
                 {

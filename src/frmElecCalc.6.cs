@@ -417,6 +417,7 @@ namespace NEC_Calc
             else if (XOCPD3pPA < 2)
             {
                 XOCPDpo3pPocpd = XOCPD3pPA * 3;
+                lblXOCPD3pPO.Text = Convert.ToString(Math.Round(XOCPDpo3pPocpd, 3, MidpointRounding.AwayFromZero));
             }
             else
             {
