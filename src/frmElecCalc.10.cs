@@ -161,6 +161,8 @@ namespace NEC_Calc
                     this.cbxRFillWI6.DisplayMember = "XHH";
                     break;
             }
+            this.updateTotalArea6();
+            this.updateTotalArea();
         }
 
         /// <summary>
@@ -230,6 +232,8 @@ namespace NEC_Calc
                     this.cbxRFillWI7.DisplayMember = "XHH";
                     break;
             }
+            this.updateTotalArea7();
+            this.updateTotalArea();
         }
 
         /// <summary>

@@ -39,9 +39,9 @@ namespace NEC_Calc
 		string cTa2setsText = "";
 		int hpkwkvaRDO = 1;
 		int pPhaseRDO = 3;
-		double rfCFP = 40;
-		double rfTFP = 20;
-		double rfTFPS = 75;
+		double rfCFP = .40;
+		double rfTFP = .20;
+		double rfTFPS = .75;
 		#endregion		
 
 		#region Constructors		

@@ -679,8 +679,8 @@ namespace NEC_Calc
 
 		private void updateRFillTroughSize()
 		{
-			// rfTFP and rfTFPS are only assigned in updateRFillTrough, so that method must run
-			// before this one or a stale or zero fraction is used.
+			// rfTFP and rfTFPS start at the 20 % and 75 % fill fractions and are reassigned in
+			// updateRFillTrough from the percentage controls.
 			rfTroughSize = rfTotalArea / rfTFP;
 			rfTroughWithSpliceSize = (rfTotalArea + rfTroughSplice) / rfTFPS;
 			// The larger of the two required areas picks the trough. When both are equal, neither
