@@ -4,18 +4,11 @@ using Xunit;
 
 namespace NEC_Calc.Tests
 {
-    public class ConversionsTests : IDisposable
+    public class ConversionsTests : CalculatorTest
     {
-        private readonly frmElecCalc form = Calculator.Open();
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
         private TextBox Box(string name)
         {
-            return Calculator.Get<TextBox>(form, name);
+            return Get<TextBox>(name);
         }
 
         private string[] Texts(params string[] names)
@@ -60,7 +53,7 @@ namespace NEC_Calc.Tests
             Calculator.Type(Box("tbxCelsius"), "100");
             Assert.Equal(new[] { "212", "373.15", "671.67" }, Texts("tbxFahrenheit", "tbxKelvin", "tbxRankine"));
 
-            Label kelvin = Calculator.Get<Label>(form, "lblKelvin");
+            Label kelvin = Get<Label>("lblKelvin");
             Calculator.Raise(kelvin, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
             Assert.True(Box("tbxKelvinDesc").Visible);
             Assert.Contains("absolute", Box("tbxKelvinDesc").Text);
@@ -72,8 +65,8 @@ namespace NEC_Calc.Tests
         public void ConduitTradeSizeAndMetricDesignatorFollowEachOther()
         {
             Calculator.ShowPage(form, "tabConduit");
-            ComboBox tradeSize = Calculator.Get<ComboBox>(form, "cbxCCtsc");
-            ComboBox metric = Calculator.Get<ComboBox>(form, "cbxCCmmd");
+            ComboBox tradeSize = Get<ComboBox>("cbxCCtsc");
+            ComboBox metric = Get<ComboBox>("cbxCCmmd");
 
             tradeSize.SelectedIndex = 3;
             Assert.Equal("1\"", tradeSize.Text);

@@ -1,33 +1,42 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace NEC_Calc.Tests
 {
-    public class StartTests
+    public class StartTests : CalculatorTest
     {
-        private static string[] Pages(frmElecCalc form, string tabControl)
+        private string[] Pages(string tabControl)
         {
-            return Calculator.Get<TabControl>(form, tabControl).TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
+            return Get<TabControl>(tabControl).TabPages.Cast<TabPage>().Select(p => p.Name).ToArray();
         }
 
         [Fact]
         public void StartBuildsEveryPageAndShowsTheShippedData()
         {
-            using (frmElecCalc form = Calculator.Open())
-            {
-                Assert.Equal(new[] { "tabWelcome", "tabConversions", "tabNEC", "tabToolBox", "tabIndex" }, Pages(form, "tbcMain"));
-                Assert.Equal(new[] { "tabWireAmpacity", "tabBoxFill", "tabConduitFill", "tabMotorFLC", "tabGrounding", "tabXfmrOCPD" }, Pages(form, "tbcNEC"));
-                Assert.Equal(5, Pages(form, "tbcConversions").Length);
-                Assert.Equal(6, Pages(form, "tbcToolBox").Length);
+            Assert.Equal(new[] { "tabWelcome", "tabConversions", "tabNEC", "tabToolBox", "tabIndex" }, Pages("tbcMain"));
+            Assert.Equal(new[] { "tabWireAmpacity", "tabBoxFill", "tabConduitFill", "tabMotorFLC", "tabGrounding", "tabXfmrOCPD" }, Pages("tbcNEC"));
+            Assert.Equal(5, Pages("tbcConversions").Length);
+            Assert.Equal(6, Pages("tbcToolBox").Length);
 
-                ComboBox sizes = Calculator.Get<ComboBox>(form, "cbxCsize");
-                Assert.Equal(28, sizes.Items.Count);
-                Assert.Equal("8", sizes.Text);
-                Assert.Equal("50", Calculator.Get<ComboBox>(form, "cbxC75").Text);
-                Assert.Equal("14", Calculator.Get<ComboBox>(form, "cbxCFwsEMT").Text);
-                Assert.Equal("22", Calculator.Get<ComboBox>(form, "cbxCFcfEMT").Text);
-            }
+            ComboBox sizes = Get<ComboBox>("cbxCsize");
+            Assert.Equal(28, sizes.Items.Count);
+            Assert.Equal("8", sizes.Text);
+            Assert.Equal("50", Text("cbxC75"));
+            Assert.Equal("14", Text("cbxCFwsEMT"));
+            Assert.Equal("22", Text("cbxCFcfEMT"));
+        }
+
+        [Fact]
+        public void DisclaimerLinkOpensTheDisclaimer()
+        {
+            Calculator.ShowPage(form, "tabWelcome");
+            LinkLabel link = Get<LinkLabel>("llbDisclaimer");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+
+            Assert.Single(Application.OpenForms.OfType<Disclaimer>());
         }
     }
 }

@@ -4,32 +4,8 @@ using Xunit;
 
 namespace NEC_Calc.Tests
 {
-    public class TablesTests : IDisposable
+    public class TablesTests : CalculatorTest
     {
-        private readonly frmElecCalc form = Calculator.Open();
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        private T Get<T>(string name)
-        {
-            return Calculator.Get<T>(form, name);
-        }
-
-        private string Text(string name)
-        {
-            return Get<Control>(name).Text;
-        }
-
-        private void Pick(string combo, string item)
-        {
-            ComboBox box = Get<ComboBox>(combo);
-            box.SelectedIndex = box.FindStringExact(item);
-            Assert.Equal(item, box.Text);
-        }
-
         [Fact]
         public void CopperAmpacityIsCorrectedForAmbientAndConductorCount()
         {

@@ -5,36 +5,8 @@ using Xunit;
 
 namespace NEC_Calc.Tests
 {
-    public class ToolBoxTests : IDisposable
+    public class ToolBoxTests : CalculatorTest
     {
-        private readonly frmElecCalc form = Calculator.Open();
-
-        public void Dispose()
-        {
-            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-            {
-                open.Close();
-            }
-            form.Dispose();
-        }
-
-        private T Get<T>(string name)
-        {
-            return Calculator.Get<T>(form, name);
-        }
-
-        private string Text(string name)
-        {
-            return Get<Control>(name).Text;
-        }
-
-        private void Pick(string combo, string item)
-        {
-            ComboBox box = Get<ComboBox>(combo);
-            box.SelectedIndex = box.FindStringExact(item);
-            Assert.Equal(item, box.Text);
-        }
-
         private void Enter(params string[] boxesAndValues)
         {
             for (int i = 0; i < boxesAndValues.Length; i += 2)
