@@ -50,7 +50,7 @@ namespace ActivationServer
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
                 "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault>" +
                 "<faultcode>soap:Server</faultcode>" +
-                "<faultstring>Activation refused: this server grants no licence (" + SecurityEscape(action.Trim('"')) + ").</faultstring>" +
+                "<faultstring>Activation refused: this server grants no licence (" + System.Security.SecurityElement.Escape(action.Trim('"')) + ").</faultstring>" +
                 "</soap:Fault></soap:Body></soap:Envelope>";
             byte[] body = Encoding.UTF8.GetBytes(fault);
             context.Response.StatusCode = 500;
@@ -58,11 +58,6 @@ namespace ActivationServer
             context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
-        }
-
-        private static string SecurityEscape(string text)
-        {
-            return System.Security.SecurityElement.Escape(text);
         }
     }
 }

@@ -105,10 +105,10 @@ namespace NEC_Calc.Tests
             }
         }
 
-        /// <summary>A private field of the form: a control, a DataSet or a working value.</summary>
-        public static T Get<T>(frmElecCalc form, string name)
+        /// <summary>A private field of a form: a control, a DataSet or a working value.</summary>
+        public static T Get<T>(Form form, string name)
         {
-            return (T)typeof(frmElecCalc).GetField(name, Private).GetValue(form);
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
     }
 }

@@ -36,11 +36,5 @@ namespace NEC_Calc.Tests
                 box.Close();
             }
         }
-
-        /// <summary>A private control of a form, by its field name.</summary>
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
     }
 }

@@ -31,8 +31,8 @@ namespace NEC_Calc.Tests
             {
                 using (LicenseForm form = OpenDialog())
                 {
-                    Dialogs.Field<TextBox>(form, "txtUnlockKey").Text = "ABCD-1234";
-                    var shown = Dialogs.Answer(() => Dialogs.Field<Button>(form, "cmdActivateAndFill").PerformClick());
+                    Calculator.Get<TextBox>(form, "txtUnlockKey").Text = "ABCD-1234";
+                    var shown = Dialogs.Answer(() => Calculator.Get<Button>(form, "cmdActivateAndFill").PerformClick());
 
                     Assert.Single(shown);
                     Assert.StartsWith("Exception during activation:", shown[0]);
@@ -51,8 +51,8 @@ namespace NEC_Calc.Tests
         {
             using (LicenseForm form = OpenDialog())
             {
-                Dialogs.Field<TextBox>(form, "txtUnlockKey").Text = "  ";
-                var shown = Dialogs.Answer(() => Dialogs.Field<Button>(form, "cmdActivateAndFill").PerformClick());
+                Calculator.Get<TextBox>(form, "txtUnlockKey").Text = "  ";
+                var shown = Dialogs.Answer(() => Calculator.Get<Button>(form, "cmdActivateAndFill").PerformClick());
 
                 Assert.Equal(new[] { "Enter Unlock Key to be able activate product" }, shown);
                 Assert.Equal("", form.ActivationKey);
