@@ -58,37 +58,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal Standard_Box_FillDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn Box_Trade_SizeColumn { get { return this.columnBox_Trade_Size; } }
-            public DataColumn _18Column { get { return this.column18; } }
-            public DataColumn _16Column { get { return this.column16; } }
-            public DataColumn _14Column { get { return this.column14; } }
-            public DataColumn _12Column { get { return this.column12; } }
-            public DataColumn _10Column { get { return this.column10; } }
-            public DataColumn _8Column { get { return this.column8; } }
-            public DataColumn _6Column { get { return this.column6; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnBox_Trade_Size = base.Columns["Box Trade Size"];
-                this.column18 = base.Columns["18"];
-                this.column16 = base.Columns["16"];
-                this.column14 = base.Columns["14"];
-                this.column12 = base.Columns["12"];
-                this.column10 = base.Columns["10"];
-                this.column8 = base.Columns["8"];
-                this.column6 = base.Columns["6"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);

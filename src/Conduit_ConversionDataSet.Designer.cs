@@ -52,25 +52,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal Conduit_ConversionDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn Trade_SizeColumn { get { return this.columnTrade_Size; } }
-            public DataColumn mm_DesignationColumn { get { return this.columnmm_Designation; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnTrade_Size = base.Columns["Trade Size"];
-                this.columnmm_Designation = base.Columns["mm Designation"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);

@@ -131,30 +131,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _75deg_c_CU_to_AL_emtDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -200,30 +182,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _75deg_c_CU_to_AL_imcDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -269,30 +233,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _75deg_c_CU_to_AL_pvc40DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -338,30 +284,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _75deg_c_CU_to_AL_rmcDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -407,30 +335,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _90deg_c_CU_to_AL_emtDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -476,30 +386,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _90deg_c_CU_to_AL_imcDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -545,30 +437,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _90deg_c_CU_to_AL_pvc40DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -614,30 +488,12 @@ namespace NEC_Calc {
                 this.EndInit();
             }
 
-            [DebuggerNonUserCode]
-            internal _90deg_c_CU_to_AL_rmcDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
             public DataColumn IDColumn { get { return this.columnID; } }
             public DataColumn CU_wire_sizeColumn { get { return this.columnCU_wire_size; } }
             public DataColumn CU_Conduit_sizeColumn { get { return this.columnCU_Conduit_size; } }
             public DataColumn AMPSColumn { get { return this.columnAMPS; } }
             public DataColumn AL_wire_sizeColumn { get { return this.columnAL_wire_size; } }
             public DataColumn AL_Conduit_sizeColumn { get { return this.columnAL_Conduit_size; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnCU_wire_size = base.Columns["CU wire size"];
-                this.columnCU_Conduit_size = base.Columns["CU Conduit size"];
-                this.columnAMPS = base.Columns["AMPS"];
-                this.columnAL_wire_size = base.Columns["AL wire size"];
-                this.columnAL_Conduit_size = base.Columns["AL Conduit size"];
-            }
 
             [DebuggerNonUserCode]
             private void InitClass() {

@@ -68,35 +68,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal Single_Phase_TransformersDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn KVA_RatingColumn { get { return this.columnKVA_Rating; } }
-            public DataColumn _120_VColumn { get { return this.column120_V; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _240_VColumn { get { return this.column240_V; } }
-            public DataColumn _277_VColumn { get { return this.column277_V; } }
-            public DataColumn _480_VColumn { get { return this.column480_V; } }
-            public DataColumn _600_VColumn { get { return this.column600_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnKVA_Rating = base.Columns["KVA Rating"];
-                this.column120_V = base.Columns["120 V"];
-                this.column208_V = base.Columns["208 V"];
-                this.column240_V = base.Columns["240 V"];
-                this.column277_V = base.Columns["277 V"];
-                this.column480_V = base.Columns["480 V"];
-                this.column600_V = base.Columns["600 V"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -159,49 +130,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal _3_Phase_TransfomersDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn KVA_RatingColumn { get { return this.columnKVA_Rating; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _240_VColumn { get { return this.column240_V; } }
-            public DataColumn _480_VColumn { get { return this.column480_V; } }
-            public DataColumn _600_VColumn { get { return this.column600_V; } }
-            public DataColumn _2400_VColumn { get { return this.column2400_V; } }
-            public DataColumn _4160_VColumn { get { return this.column4160_V; } }
-            public DataColumn _7_200_VColumn { get { return this.column7_200_V; } }
-            public DataColumn _12_000_VColumn { get { return this.column12_000_V; } }
-            public DataColumn _12_470_VColumn { get { return this.column12_470_V; } }
-            public DataColumn _13_200_VColumn { get { return this.column13_200_V; } }
-            public DataColumn _13_800_VColumn { get { return this.column13_800_V; } }
-            public DataColumn _22_900_VColumn { get { return this.column22_900_V; } }
-            public DataColumn _34_400_VColumn { get { return this.column34_400_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnKVA_Rating = base.Columns["KVA Rating"];
-                this.column208_V = base.Columns["208 V"];
-                this.column240_V = base.Columns["240 V"];
-                this.column480_V = base.Columns["480 V"];
-                this.column600_V = base.Columns["600 V"];
-                this.column2400_V = base.Columns["2400 V"];
-                this.column4160_V = base.Columns["4160 V"];
-                this.column7_200_V = base.Columns["7,200 V"];
-                this.column12_000_V = base.Columns["12,000 V"];
-                this.column12_470_V = base.Columns["12,470 V"];
-                this.column13_200_V = base.Columns["13,200 V"];
-                this.column13_800_V = base.Columns["13,800 V"];
-                this.column22_900_V = base.Columns["22,900 V"];
-                this.column34_400_V = base.Columns["34,400 V"];
             }
 
             [DebuggerNonUserCode]

@@ -64,27 +64,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal Equipment_Grounding_ConductorsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn Ampere_SettingColumn { get { return this.columnAmpere_Setting; } }
-            public DataColumn CopperColumn { get { return this.columnCopper; } }
-            public DataColumn AluminumColumn { get { return this.columnAluminum; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnAmpere_Setting = base.Columns["Ampere Setting"];
-                this.columnCopper = base.Columns["Copper"];
-                this.columnAluminum = base.Columns["Aluminum"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -129,29 +108,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal Grounding_Electrode_ConductorDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn SEC_copperColumn { get { return this.columnSEC_copper; } }
-            public DataColumn SEC_aluminumColumn { get { return this.columnSEC_aluminum; } }
-            public DataColumn GEC_copperColumn { get { return this.columnGEC_copper; } }
-            public DataColumn GEC_aluminumColumn { get { return this.columnGEC_aluminum; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSEC_copper = base.Columns["SEC copper"];
-                this.columnSEC_aluminum = base.Columns["SEC aluminum"];
-                this.columnGEC_copper = base.Columns["GEC copper"];
-                this.columnGEC_aluminum = base.Columns["GEC aluminum"];
             }
 
             [DebuggerNonUserCode]

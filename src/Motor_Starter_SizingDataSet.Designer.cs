@@ -100,33 +100,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal _3_Phase_atsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn NEMA_SIZEColumn { get { return this.columnNEMA_SIZE; } }
-            public DataColumn _200_VColumn { get { return this.column200_V; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _230_VColumn { get { return this.column230_V; } }
-            public DataColumn _460_VColumn { get { return this.column460_V; } }
-            public DataColumn _575_VColumn { get { return this.column575_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnNEMA_SIZE = base.Columns["NEMA SIZE"];
-                this.column200_V = base.Columns["200 V"];
-                this.column208_V = base.Columns["208 V"];
-                this.column230_V = base.Columns["230 V"];
-                this.column460_V = base.Columns["460 V"];
-                this.column575_V = base.Columns["575 V"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -179,33 +152,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal _3_Phase_fvsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn NEMA_SIZEColumn { get { return this.columnNEMA_SIZE; } }
-            public DataColumn _200_VColumn { get { return this.column200_V; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _230_VColumn { get { return this.column230_V; } }
-            public DataColumn _460_VColumn { get { return this.column460_V; } }
-            public DataColumn _575_VColumn { get { return this.column575_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnNEMA_SIZE = base.Columns["NEMA SIZE"];
-                this.column200_V = base.Columns["200 V"];
-                this.column208_V = base.Columns["208 V"];
-                this.column230_V = base.Columns["230 V"];
-                this.column460_V = base.Columns["460 V"];
-                this.column575_V = base.Columns["575 V"];
             }
 
             [DebuggerNonUserCode]
@@ -264,33 +210,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal _3_Phase_pwsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn NEMA_SIZEColumn { get { return this.columnNEMA_SIZE; } }
-            public DataColumn _200_VColumn { get { return this.column200_V; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _230_VColumn { get { return this.column230_V; } }
-            public DataColumn _460_VColumn { get { return this.column460_V; } }
-            public DataColumn _575_VColumn { get { return this.column575_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnNEMA_SIZE = base.Columns["NEMA SIZE"];
-                this.column200_V = base.Columns["200 V"];
-                this.column208_V = base.Columns["208 V"];
-                this.column230_V = base.Columns["230 V"];
-                this.column460_V = base.Columns["460 V"];
-                this.column575_V = base.Columns["575 V"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -346,33 +265,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal _3_Phase_wdsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn NEMA_SIZEColumn { get { return this.columnNEMA_SIZE; } }
-            public DataColumn _200_VColumn { get { return this.column200_V; } }
-            public DataColumn _208_VColumn { get { return this.column208_V; } }
-            public DataColumn _230_VColumn { get { return this.column230_V; } }
-            public DataColumn _460_VColumn { get { return this.column460_V; } }
-            public DataColumn _575_VColumn { get { return this.column575_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnNEMA_SIZE = base.Columns["NEMA SIZE"];
-                this.column200_V = base.Columns["200 V"];
-                this.column208_V = base.Columns["208 V"];
-                this.column230_V = base.Columns["230 V"];
-                this.column460_V = base.Columns["460 V"];
-                this.column575_V = base.Columns["575 V"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -422,27 +314,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal _Single_PhaeDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn NEMA_SIZEColumn { get { return this.columnNEMA_SIZE; } }
-            public DataColumn _115_VColumn { get { return this.column115_V; } }
-            public DataColumn _230_VColumn { get { return this.column230_V; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnNEMA_SIZE = base.Columns["NEMA SIZE"];
-                this.column115_V = base.Columns["115 V"];
-                this.column230_V = base.Columns["230 V"];
             }
 
             [DebuggerNonUserCode]

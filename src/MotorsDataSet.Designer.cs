@@ -90,35 +90,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal _430_147DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn HPColumn { get { return this.columnHP; } }
-            public DataColumn _90Column { get { return this.column90; } }
-            public DataColumn _120Column { get { return this.column120; } }
-            public DataColumn _180Column { get { return this.column180; } }
-            public DataColumn _240Column { get { return this.column240; } }
-            public DataColumn _500Column { get { return this.column500; } }
-            public DataColumn _550Column { get { return this.column550; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnHP = base.Columns["HP"];
-                this.column90 = base.Columns["90"];
-                this.column120 = base.Columns["120"];
-                this.column180 = base.Columns["180"];
-                this.column240 = base.Columns["240"];
-                this.column500 = base.Columns["500"];
-                this.column550 = base.Columns["550"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -175,31 +146,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal _430_148DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn HPColumn { get { return this.columnHP; } }
-            public DataColumn _115Column { get { return this.column115; } }
-            public DataColumn _200Column { get { return this.column200; } }
-            public DataColumn _208Column { get { return this.column208; } }
-            public DataColumn _230Column { get { return this.column230; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnHP = base.Columns["HP"];
-                this.column115 = base.Columns["115"];
-                this.column200 = base.Columns["200"];
-                this.column208 = base.Columns["208"];
-                this.column230 = base.Columns["230"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -250,33 +196,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal _430_149DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn HPColumn { get { return this.columnHP; } }
-            public DataColumn _115Column { get { return this.column115; } }
-            public DataColumn _230Column { get { return this.column230; } }
-            public DataColumn _460Column { get { return this.column460; } }
-            public DataColumn _575Column { get { return this.column575; } }
-            public DataColumn _2300Column { get { return this.column2300; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnHP = base.Columns["HP"];
-                this.column115 = base.Columns["115"];
-                this.column230 = base.Columns["230"];
-                this.column460 = base.Columns["460"];
-                this.column575 = base.Columns["575"];
-                this.column2300 = base.Columns["2300"];
             }
 
             [DebuggerNonUserCode]
@@ -334,37 +253,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal _430_150DataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn HPColumn { get { return this.columnHP; } }
-            public DataColumn _115Column { get { return this.column115; } }
-            public DataColumn _200Column { get { return this.column200; } }
-            public DataColumn _208Column { get { return this.column208; } }
-            public DataColumn _230Column { get { return this.column230; } }
-            public DataColumn _460Column { get { return this.column460; } }
-            public DataColumn _575Column { get { return this.column575; } }
-            public DataColumn _2300Column { get { return this.column2300; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnHP = base.Columns["HP"];
-                this.column115 = base.Columns["115"];
-                this.column200 = base.Columns["200"];
-                this.column208 = base.Columns["208"];
-                this.column230 = base.Columns["230"];
-                this.column460 = base.Columns["460"];
-                this.column575 = base.Columns["575"];
-                this.column2300 = base.Columns["2300"];
             }
 
             [DebuggerNonUserCode]

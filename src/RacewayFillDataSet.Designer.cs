@@ -74,47 +74,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal conduitAreaDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn SizeColumn { get { return this.columnSize; } }
-            public DataColumn EMTColumn { get { return this.columnEMT; } }
-            public DataColumn ENTColumn { get { return this.columnENT; } }
-            public DataColumn FMTColumn { get { return this.columnFMT; } }
-            public DataColumn IMCColumn { get { return this.columnIMC; } }
-            public DataColumn LFNC_BColumn { get { return this.columnLFNC_B; } }
-            public DataColumn LFNC_AColumn { get { return this.columnLFNC_A; } }
-            public DataColumn LFMCColumn { get { return this.columnLFMC; } }
-            public DataColumn RMCColumn { get { return this.columnRMC; } }
-            public DataColumn Sch_80_PVCColumn { get { return this.columnSch_80_PVC; } }
-            public DataColumn Sch_40_PVCColumn { get { return this.columnSch_40_PVC; } }
-            public DataColumn Type_A_PVCColumn { get { return this.columnType_A_PVC; } }
-            public DataColumn Type_EB_PVCColumn { get { return this.columnType_EB_PVC; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSize = base.Columns["Size"];
-                this.columnEMT = base.Columns["EMT"];
-                this.columnENT = base.Columns["ENT"];
-                this.columnFMT = base.Columns["FMT"];
-                this.columnIMC = base.Columns["IMC"];
-                this.columnLFNC_B = base.Columns["LFNC-B"];
-                this.columnLFNC_A = base.Columns["LFNC-A"];
-                this.columnLFMC = base.Columns["LFMC"];
-                this.columnRMC = base.Columns["RMC"];
-                this.columnSch_80_PVC = base.Columns["Sch 80 PVC"];
-                this.columnSch_40_PVC = base.Columns["Sch 40 PVC"];
-                this.columnType_A_PVC = base.Columns["Type A PVC"];
-                this.columnType_EB_PVC = base.Columns["Type EB PVC"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -181,33 +140,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal wireAreaDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn SizeColumn { get { return this.columnSize; } }
-            public DataColumn RHHColumn { get { return this.columnRHH; } }
-            public DataColumn TWColumn { get { return this.columnTW; } }
-            public DataColumn TFNColumn { get { return this.columnTFN; } }
-            public DataColumn THHNColumn { get { return this.columnTHHN; } }
-            public DataColumn XHHColumn { get { return this.columnXHH; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSize = base.Columns["Size"];
-                this.columnRHH = base.Columns["RHH"];
-                this.columnTW = base.Columns["TW"];
-                this.columnTFN = base.Columns["TFN"];
-                this.columnTHHN = base.Columns["THHN"];
-                this.columnXHH = base.Columns["XHH"];
             }
 
             [DebuggerNonUserCode]

@@ -76,29 +76,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal CopperDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn SizeColumn { get { return this.columnSize; } }
-            public DataColumn _60Column { get { return this.column60; } }
-            public DataColumn _75Column { get { return this.column75; } }
-            public DataColumn _90Column { get { return this.column90; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSize = base.Columns["Size"];
-                this.column60 = base.Columns["60"];
-                this.column75 = base.Columns["75"];
-                this.column90 = base.Columns["90"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -148,29 +125,6 @@ namespace NEC_Calc {
             }
 
             [DebuggerNonUserCode]
-            internal AluminumDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn SizeColumn { get { return this.columnSize; } }
-            public DataColumn _60Column { get { return this.column60; } }
-            public DataColumn _75Column { get { return this.column75; } }
-            public DataColumn _90Column { get { return this.column90; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnSize = base.Columns["Size"];
-                this.column60 = base.Columns["60"];
-                this.column75 = base.Columns["75"];
-                this.column90 = base.Columns["90"];
-            }
-
-            [DebuggerNonUserCode]
             private void InitClass() {
                 this.columnID = new DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -217,29 +171,6 @@ namespace NEC_Calc {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [DebuggerNonUserCode]
-            internal TempCorrCDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                this.Namespace = table.Namespace;
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            public DataColumn IDColumn { get { return this.columnID; } }
-            public DataColumn AmbientColumn { get { return this.columnAmbient; } }
-            public DataColumn _60Column { get { return this.column60; } }
-            public DataColumn _75Column { get { return this.column75; } }
-            public DataColumn _90Column { get { return this.column90; } }
-
-            [DebuggerNonUserCode]
-            internal void InitVars() {
-                this.columnID = base.Columns["ID"];
-                this.columnAmbient = base.Columns["Ambient"];
-                this.column60 = base.Columns["60"];
-                this.column75 = base.Columns["75"];
-                this.column90 = base.Columns["90"];
             }
 
             [DebuggerNonUserCode]
