@@ -1,6 +1,7 @@
 -- Conversion THHN cu to al: for each copper THHN size, its ampacity (Table 310.16), the aluminium size of
 -- at least that ampacity, and the smallest raceway (Chapter 9 Tables 4 and 5, 40 %) for four conductors and
--- an equipment grounding conductor (Table 250.122). Rows 17 to 21 are two parallel aluminium sets.
+-- an equipment grounding conductor (Table 250.122), N/A where none holds them. Rows 17 to 21 are two
+-- parallel aluminium sets.
 
 CREATE TABLE [75deg c CU to AL emt] (ID INTEGER PRIMARY KEY, [CU wire size] TEXT, [CU Conduit size] TEXT, [AMPS] TEXT, [AL wire size] TEXT, [AL Conduit size] TEXT);
 INSERT INTO [75deg c CU to AL emt] VALUES (1, '4 #14 & 1#12G', '1/2"', '20', '4 #12 & 1#10G', '1/2"');
@@ -46,7 +47,7 @@ INSERT INTO [75deg c CU to AL imc] VALUES (17, '4 400 & 1#3G', '3"', '335', '4 4
 INSERT INTO [75deg c CU to AL imc] VALUES (18, '4 500 & 1#3G', '3"', '380', '4 250 & 1#1G', '2 1/2"');
 INSERT INTO [75deg c CU to AL imc] VALUES (19, '4 600 & 1#2G', '3 1/2"', '420', '4 300 & 1 1/0G', '2 1/2"');
 INSERT INTO [75deg c CU to AL imc] VALUES (20, '4 750 & 1#2G', '4"', '475', '4 350 & 1 1/0G', '3"');
-INSERT INTO [75deg c CU to AL imc] VALUES (21, '4 1000 & 1#1G', '', '545', '4 500 & 1 2/0G', '3"');
+INSERT INTO [75deg c CU to AL imc] VALUES (21, '4 1000 & 1#1G', 'N/A', '545', '4 500 & 1 2/0G', '3"');
 
 CREATE TABLE [75deg c CU to AL pvc40] (ID INTEGER PRIMARY KEY, [CU wire size] TEXT, [CU Conduit size] TEXT, [AMPS] TEXT, [AL wire size] TEXT, [AL Conduit size] TEXT);
 INSERT INTO [75deg c CU to AL pvc40] VALUES (1, '4 #14 & 1#12G', '1/2"', '20', '4 #12 & 1#10G', '1/2"');
@@ -101,13 +102,13 @@ INSERT INTO [90deg c CU to AL emt] VALUES (3, '4 #10 & 1#10G', '1/2"', '40', '4 
 INSERT INTO [90deg c CU to AL emt] VALUES (4, '4 #8 & 1#10G', '3/4"', '55', '4 #6 & 1#8G', '1"');
 INSERT INTO [90deg c CU to AL emt] VALUES (5, '4 #6 & 1#8G', '1"', '75', '4 #4 & 1#6G', '1 1/4"');
 INSERT INTO [90deg c CU to AL emt] VALUES (6, '4 #4 & 1#8G', '1 1/4"', '95', '4 #2 & 1#6G', '1 1/4"');
-INSERT INTO [90deg c CU to AL emt] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '115', '4 #1 & 1#4G', '1 1/2"');
+INSERT INTO [90deg c CU to AL emt] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '110', '4 #1 & 1#4G', '1 1/2"');
 INSERT INTO [90deg c CU to AL emt] VALUES (8, '4 #2 & 1#6G', '1 1/4"', '130', '4 1/0 & 1#4G', '2"');
-INSERT INTO [90deg c CU to AL emt] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '145', '4 2/0 & 1#4G', '2"');
+INSERT INTO [90deg c CU to AL emt] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '150', '4 2/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL emt] VALUES (10, '4 1/0 & 1#6G', '1 1/2"', '170', '4 3/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL emt] VALUES (11, '4 2/0 & 1#6G', '2"', '195', '4 4/0 & 1#4G', '2 1/2"');
 INSERT INTO [90deg c CU to AL emt] VALUES (12, '4 3/0 & 1#4G', '2"', '225', '4 250 & 1#2G', '2 1/2"');
-INSERT INTO [90deg c CU to AL emt] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 300 & 1#2G', '2 1/2"');
+INSERT INTO [90deg c CU to AL emt] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 350 & 1#2G', '2 1/2"');
 INSERT INTO [90deg c CU to AL emt] VALUES (14, '4 250 & 1#4G', '2 1/2"', '290', '4 400 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL emt] VALUES (15, '4 300 & 1#3G', '2 1/2"', '320', '4 500 & 1#1G', '3"');
 INSERT INTO [90deg c CU to AL emt] VALUES (16, '4 350 & 1#3G', '2 1/2"', '350', '4 500 & 1#1G', '3"');
@@ -124,13 +125,13 @@ INSERT INTO [90deg c CU to AL imc] VALUES (3, '4 #10 & 1#10G', '1/2"', '40', '4 
 INSERT INTO [90deg c CU to AL imc] VALUES (4, '4 #8 & 1#10G', '3/4"', '55', '4 #6 & 1#8G', '1"');
 INSERT INTO [90deg c CU to AL imc] VALUES (5, '4 #6 & 1#8G', '1"', '75', '4 #4 & 1#6G', '1"');
 INSERT INTO [90deg c CU to AL imc] VALUES (6, '4 #4 & 1#8G', '1"', '95', '4 #2 & 1#6G', '1 1/4"');
-INSERT INTO [90deg c CU to AL imc] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '115', '4 #1 & 1#4G', '1 1/2"');
+INSERT INTO [90deg c CU to AL imc] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '110', '4 #1 & 1#4G', '1 1/2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (8, '4 #2 & 1#6G', '1 1/4"', '130', '4 1/0 & 1#4G', '1 1/2"');
-INSERT INTO [90deg c CU to AL imc] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '145', '4 2/0 & 1#4G', '2"');
+INSERT INTO [90deg c CU to AL imc] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '150', '4 2/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (10, '4 1/0 & 1#6G', '1 1/2"', '170', '4 3/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (11, '4 2/0 & 1#6G', '2"', '195', '4 4/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (12, '4 3/0 & 1#4G', '2"', '225', '4 250 & 1#2G', '2 1/2"');
-INSERT INTO [90deg c CU to AL imc] VALUES (13, '4 4/0 & 1#4G', '2"', '260', '4 300 & 1#2G', '2 1/2"');
+INSERT INTO [90deg c CU to AL imc] VALUES (13, '4 4/0 & 1#4G', '2"', '260', '4 350 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL imc] VALUES (14, '4 250 & 1#4G', '2 1/2"', '290', '4 400 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL imc] VALUES (15, '4 300 & 1#3G', '2 1/2"', '320', '4 500 & 1#1G', '3"');
 INSERT INTO [90deg c CU to AL imc] VALUES (16, '4 350 & 1#3G', '3"', '350', '4 500 & 1#1G', '3"');
@@ -138,7 +139,7 @@ INSERT INTO [90deg c CU to AL imc] VALUES (17, '4 400 & 1#3G', '3"', '380', '4 4
 INSERT INTO [90deg c CU to AL imc] VALUES (18, '4 500 & 1#2G', '3"', '430', '4 250 & 1 1/0G', '2 1/2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (19, '4 600 & 1#2G', '3 1/2"', '475', '4 300 & 1 1/0G', '2 1/2"');
 INSERT INTO [90deg c CU to AL imc] VALUES (20, '4 750 & 1#1G', '4"', '535', '4 350 & 1 2/0G', '3"');
-INSERT INTO [90deg c CU to AL imc] VALUES (21, '4 1000 & 1 1/0G', '', '615', '4 500 & 1 3/0G', '3"');
+INSERT INTO [90deg c CU to AL imc] VALUES (21, '4 1000 & 1 1/0G', 'N/A', '615', '4 500 & 1 3/0G', '3"');
 
 CREATE TABLE [90deg c CU to AL pvc40] (ID INTEGER PRIMARY KEY, [CU wire size] TEXT, [CU Conduit size] TEXT, [AMPS] TEXT, [AL wire size] TEXT, [AL Conduit size] TEXT);
 INSERT INTO [90deg c CU to AL pvc40] VALUES (1, '4 #14 & 1#10G', '1/2"', '25', '4 #12 & 1#8G', '1/2"');
@@ -147,13 +148,13 @@ INSERT INTO [90deg c CU to AL pvc40] VALUES (3, '4 #10 & 1#10G', '1/2"', '40', '
 INSERT INTO [90deg c CU to AL pvc40] VALUES (4, '4 #8 & 1#10G', '3/4"', '55', '4 #6 & 1#8G', '1"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (5, '4 #6 & 1#8G', '1"', '75', '4 #4 & 1#6G', '1 1/4"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (6, '4 #4 & 1#8G', '1 1/4"', '95', '4 #2 & 1#6G', '1 1/4"');
-INSERT INTO [90deg c CU to AL pvc40] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '115', '4 #1 & 1#4G', '1 1/2"');
+INSERT INTO [90deg c CU to AL pvc40] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '110', '4 #1 & 1#4G', '1 1/2"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (8, '4 #2 & 1#6G', '1 1/4"', '130', '4 1/0 & 1#4G', '2"');
-INSERT INTO [90deg c CU to AL pvc40] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '145', '4 2/0 & 1#4G', '2"');
+INSERT INTO [90deg c CU to AL pvc40] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '150', '4 2/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (10, '4 1/0 & 1#6G', '1 1/2"', '170', '4 3/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (11, '4 2/0 & 1#6G', '2"', '195', '4 4/0 & 1#4G', '2 1/2"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (12, '4 3/0 & 1#4G', '2"', '225', '4 250 & 1#2G', '2 1/2"');
-INSERT INTO [90deg c CU to AL pvc40] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 300 & 1#2G', '3"');
+INSERT INTO [90deg c CU to AL pvc40] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 350 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (14, '4 250 & 1#4G', '2 1/2"', '290', '4 400 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (15, '4 300 & 1#3G', '3"', '320', '4 500 & 1#1G', '3 1/2"');
 INSERT INTO [90deg c CU to AL pvc40] VALUES (16, '4 350 & 1#3G', '3"', '350', '4 500 & 1#1G', '3 1/2"');
@@ -170,13 +171,13 @@ INSERT INTO [90deg c CU to AL rmc] VALUES (3, '4 #10 & 1#10G', '1/2"', '40', '4 
 INSERT INTO [90deg c CU to AL rmc] VALUES (4, '4 #8 & 1#10G', '3/4"', '55', '4 #6 & 1#8G', '1"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (5, '4 #6 & 1#8G', '1"', '75', '4 #4 & 1#6G', '1 1/4"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (6, '4 #4 & 1#8G', '1 1/4"', '95', '4 #2 & 1#6G', '1 1/4"');
-INSERT INTO [90deg c CU to AL rmc] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '115', '4 #1 & 1#4G', '1 1/2"');
+INSERT INTO [90deg c CU to AL rmc] VALUES (7, '4 #3 & 1#6G', '1 1/4"', '110', '4 #1 & 1#4G', '1 1/2"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (8, '4 #2 & 1#6G', '1 1/4"', '130', '4 1/0 & 1#4G', '1 1/2"');
-INSERT INTO [90deg c CU to AL rmc] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '145', '4 2/0 & 1#4G', '2"');
+INSERT INTO [90deg c CU to AL rmc] VALUES (9, '4 #1 & 1#6G', '1 1/2"', '150', '4 2/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (10, '4 1/0 & 1#6G', '1 1/2"', '170', '4 3/0 & 1#4G', '2"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (11, '4 2/0 & 1#6G', '2"', '195', '4 4/0 & 1#4G', '2 1/2"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (12, '4 3/0 & 1#4G', '2"', '225', '4 250 & 1#2G', '2 1/2"');
-INSERT INTO [90deg c CU to AL rmc] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 300 & 1#2G', '3"');
+INSERT INTO [90deg c CU to AL rmc] VALUES (13, '4 4/0 & 1#4G', '2 1/2"', '260', '4 350 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (14, '4 250 & 1#4G', '2 1/2"', '290', '4 400 & 1#2G', '3"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (15, '4 300 & 1#3G', '2 1/2"', '320', '4 500 & 1#1G', '3"');
 INSERT INTO [90deg c CU to AL rmc] VALUES (16, '4 350 & 1#3G', '3"', '350', '4 500 & 1#1G', '3"');
