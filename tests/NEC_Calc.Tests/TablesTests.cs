@@ -81,6 +81,24 @@ namespace NEC_Calc.Tests
         }
 
         [Fact]
+        public void PagesShowTheNecTablesTheyName()
+        {
+            // Table 310.16 (2008), not the later 310.15(B)(16).
+            Calculator.ShowPage(form, "tabWireAmpacity");
+            Get<RadioButton>("rdo90").Checked = true;
+            Pick("cbxCsize", "3");
+            Assert.Equal("110", Text("cbxC90"));
+
+            // Annex C: ENT has its own Table 4 areas, and Note 7 holds at the 31 % two-conductor fill.
+            Calculator.ShowPage(form, "tabConduitFill");
+            Pick("cbxCFwsENT", "12");
+            Assert.Equal("13", Text("cbxCFcfENT"));
+            Get<RadioButton>("rdoCFcsH").Checked = true;
+            Pick("cbxCFwsEMT", "6");
+            Assert.Equal("2", Text("cbxCFcfEMT"));
+        }
+
+        [Fact]
         public void GroundingConductorsFollowTheRatingAndTheServiceConductor()
         {
             Calculator.ShowPage(form, "tabGrounding");
