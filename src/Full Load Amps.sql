@@ -1,25 +1,25 @@
--- Full Load Amps: transformer rated current, kVA x 1000 / V (single phase) and kVA x 1000 / (V x 1.732)
--- (three phase), to one decimal.
+-- Full Load Amps: transformer rated current, kVA x 1000 / V (single phase) and kVA x 1000 / (V x sqrt 3)
+-- (three phase), to one decimal, halves rounded up.
 CREATE TABLE [Single Phase Transformers] (ID INTEGER PRIMARY KEY, [KVA Rating] TEXT, [120 V] TEXT, [208 V] TEXT, [240 V] TEXT, [277 V] TEXT, [480 V] TEXT, [600 V] TEXT);
 INSERT INTO [Single Phase Transformers] VALUES (1, '0.05', '0.4', '0.2', '0.2', '0.2', '0.1', '0.1');
 INSERT INTO [Single Phase Transformers] VALUES (2, '0.075', '0.6', '0.4', '0.3', '0.3', '0.2', '0.1');
 INSERT INTO [Single Phase Transformers] VALUES (3, '0.1', '0.8', '0.5', '0.4', '0.4', '0.2', '0.2');
-INSERT INTO [Single Phase Transformers] VALUES (4, '0.15', '1.2', '0.7', '0.6', '0.5', '0.3', '0.2');
+INSERT INTO [Single Phase Transformers] VALUES (4, '0.15', '1.3', '0.7', '0.6', '0.5', '0.3', '0.3');
 INSERT INTO [Single Phase Transformers] VALUES (5, '0.25', '2.1', '1.2', '1', '0.9', '0.5', '0.4');
 INSERT INTO [Single Phase Transformers] VALUES (6, '0.5', '4.2', '2.4', '2.1', '1.8', '1', '0.8');
-INSERT INTO [Single Phase Transformers] VALUES (7, '0.75', '6.2', '3.6', '3.1', '2.7', '1.6', '1.2');
+INSERT INTO [Single Phase Transformers] VALUES (7, '0.75', '6.3', '3.6', '3.1', '2.7', '1.6', '1.3');
 INSERT INTO [Single Phase Transformers] VALUES (8, '1', '8.3', '4.8', '4.2', '3.6', '2.1', '1.7');
-INSERT INTO [Single Phase Transformers] VALUES (9, '1.5', '12.5', '7.2', '6.2', '5.4', '3.1', '2.5');
+INSERT INTO [Single Phase Transformers] VALUES (9, '1.5', '12.5', '7.2', '6.3', '5.4', '3.1', '2.5');
 INSERT INTO [Single Phase Transformers] VALUES (10, '2', '16.7', '9.6', '8.3', '7.2', '4.2', '3.3');
-INSERT INTO [Single Phase Transformers] VALUES (11, '3', '25', '14.4', '12.5', '10.8', '6.2', '5');
+INSERT INTO [Single Phase Transformers] VALUES (11, '3', '25', '14.4', '12.5', '10.8', '6.3', '5');
 INSERT INTO [Single Phase Transformers] VALUES (12, '5', '41.7', '24', '20.8', '18.1', '10.4', '8.3');
-INSERT INTO [Single Phase Transformers] VALUES (13, '7.5', '62.5', '36.1', '31.2', '27.1', '15.6', '12.5');
+INSERT INTO [Single Phase Transformers] VALUES (13, '7.5', '62.5', '36.1', '31.3', '27.1', '15.6', '12.5');
 INSERT INTO [Single Phase Transformers] VALUES (14, '10', '83.3', '48.1', '41.7', '36.1', '20.8', '16.7');
-INSERT INTO [Single Phase Transformers] VALUES (15, '15', '125', '72.1', '62.5', '54.2', '31.2', '25');
+INSERT INTO [Single Phase Transformers] VALUES (15, '15', '125', '72.1', '62.5', '54.2', '31.3', '25');
 INSERT INTO [Single Phase Transformers] VALUES (16, '25', '208.3', '120.2', '104.2', '90.3', '52.1', '41.7');
-INSERT INTO [Single Phase Transformers] VALUES (17, '37.5', '312.5', '180.3', '156.2', '135.4', '78.1', '62.5');
+INSERT INTO [Single Phase Transformers] VALUES (17, '37.5', '312.5', '180.3', '156.3', '135.4', '78.1', '62.5');
 INSERT INTO [Single Phase Transformers] VALUES (18, '50', '416.7', '240.4', '208.3', '180.5', '104.2', '83.3');
-INSERT INTO [Single Phase Transformers] VALUES (19, '75', '625', '360.6', '312.5', '270.8', '156.2', '125');
+INSERT INTO [Single Phase Transformers] VALUES (19, '75', '625', '360.6', '312.5', '270.8', '156.3', '125');
 INSERT INTO [Single Phase Transformers] VALUES (20, '100', '833.3', '480.8', '416.7', '361', '208.3', '166.7');
 INSERT INTO [Single Phase Transformers] VALUES (21, '167', '1391.7', '802.9', '695.8', '602.9', '347.9', '278.3');
 INSERT INTO [Single Phase Transformers] VALUES (22, '200', '1666.7', '961.5', '833.3', '722', '416.7', '333.3');

@@ -424,7 +424,7 @@ namespace NEC_Calc
             this.tbxAins.TabIndex = 0;
             this.tbxAins.ReadOnly = true;
             this.tbxAins.TabStop = false;
-            this.tbxAins.Text = "RHW, THHW, THW, THWN, XHHW, USE, ZW";
+            this.tbxAins.Text = "RHW, THHW, THW, THWN, XHHW, USE";
             // gbxTempA
             this.gbxTempA.Controls.Add(this.rdoA90);
             this.gbxTempA.Controls.Add(this.rdoA75);
