@@ -86,7 +86,8 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // After the error message, the other boxes keep their old values, and the loading
-                // flag stays set until the next recompute.
+                // flag is cleared, so that text the other boxes write here recomputes nothing.
+                inch2Loading = false;
                 return;
             }
             else
@@ -113,6 +114,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxFeet2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                feet2Loading = false;
                 return;
             }
             else
@@ -139,6 +141,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxYards2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                yard2Loading = false;
                 return;
             }
             else
@@ -165,6 +168,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxMiles2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mile2Loading = false;
                 return;
             }
             else
@@ -191,6 +195,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxAcre.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                acreLoading = false;
                 return;
             }
             else
@@ -217,6 +222,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxCM2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cm2Loading = false;
                 return;
             }
             else
@@ -245,6 +251,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxM2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                m2Loading = false;
                 return;
             }
             else
@@ -273,6 +280,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxKM2.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                km2Loading = false;
                 return;
             }
             else
@@ -615,6 +623,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxInch.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                inchLoading = false;
                 return;
             }
             else
@@ -641,6 +650,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxFeet.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                feetLoading = false;
                 return;
             }
             else
@@ -667,6 +677,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxYards.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                yardLoading = false;
                 return;
             }
             else
@@ -693,6 +704,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxMiles.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mileLoading = false;
                 return;
             }
             else
@@ -719,6 +731,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxMM.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mmLoading = false;
                 return;
             }
             else
@@ -745,6 +758,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxCM.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cmLoading = false;
                 return;
             }
             else
@@ -773,6 +787,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxM.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                mLoading = false;
                 return;
             }
             else
@@ -801,6 +816,7 @@ namespace NEC_Calc
             if (Regex.IsMatch(tbxKM.Text, "[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                kmLoading = false;
                 return;
             }
             else

@@ -131,6 +131,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                fcLoading = false;
                 return;
             }
             fcUpdate();
@@ -142,6 +143,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                luxLoading = false;
                 return;
             }
             luxUpdate();
@@ -153,6 +155,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lsfLoading = false;
                 return;
             }
             lsfUpdate();
@@ -164,6 +167,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lscmLoading = false;
                 return;
             }
             lscmUpdate();
@@ -175,6 +179,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lsmLoading = false;
                 return;
             }
             lsmUpdate();
@@ -410,6 +415,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                reaumurLoading = false;
                 return;
             }
             reaumurUpdate();
@@ -434,6 +440,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                tpowLoading = false;
                 return;
             }
             tpowUpdate();
@@ -458,6 +465,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                celsiusLoading = false;
                 return;
             }
             celsiusUpdate();
@@ -482,6 +490,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                fahrenheitLoading = false;
                 return;
             }
             fahrenheitUpdate();
@@ -506,6 +515,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                kelvinLoading = false;
                 return;
             }
             kelvinUpdate();
@@ -530,6 +540,7 @@ namespace NEC_Calc
             {
                 MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+                rankineLoading = false;
                 return;
             }
             rankineUpdate();

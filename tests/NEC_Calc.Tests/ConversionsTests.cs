@@ -87,6 +87,10 @@ namespace NEC_Calc.Tests
 
             Assert.Equal(new[] { "Enter Valid Decimal Numbers" }, shown);
             Assert.Equal("18", Box("tbxInch").Text);
+
+            // Typing on in another box of the page keeps that box as typed.
+            Calculator.Type(Box("tbxInch"), "2");
+            Assert.Equal(new[] { "182", "15.167" }, Texts("tbxInch", "tbxFeet"));
         }
     }
 }
