@@ -635,8 +635,8 @@ namespace NEC_Calc
         }
 
         /// <summary>
-        /// Shows only the 60 °C ampacity and correction lists, then recalculates at once. The parse
-        /// throws if either visible list has no selection yet. The result is amps × temperature
+        /// Shows only the 60 °C ampacity and correction lists, then recalculates at once. An empty
+        /// list keeps the previous factor or ampacity. The result is amps × temperature
         /// factor × conductor-count factor.
         /// </summary>
         private void rdo60_CheckedChanged(object sender, EventArgs e)
@@ -651,8 +651,14 @@ namespace NEC_Calc
             // Records which column is active, so tempCorrCopperUpdate reads the matching pair of
             // lists.
             tempCorrC607590 = 60;
-            tempCorrFactorC = System.Convert.ToDouble(cbxTCc60.Text);
-            ampsC = System.Convert.ToDouble(cbxC60.Text);
+            if (cbxTCc60.Text != "")
+            {
+                tempCorrFactorC = System.Convert.ToDouble(cbxTCc60.Text);
+            }
+            if (cbxC60.Text != "")
+            {
+                ampsC = System.Convert.ToDouble(cbxC60.Text);
+            }
             TempAdjValueC = tempCorrFactorC * ampsC;
             tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
             // numCCCc keeps whatever the count list last set. Example: 100 A × 0.88 = 88, and 88 ×
@@ -671,8 +677,14 @@ namespace NEC_Calc
             cbxTCc90.Visible = false;
             tbxCins.Text = "RHW, THHW, THW, THWN, XHHW, USE, ZW";
             tempCorrC607590 = 75;
-            tempCorrFactorC = System.Convert.ToDouble(cbxTCc75.Text);
-            ampsC = System.Convert.ToDouble(cbxC75.Text);
+            if (cbxTCc75.Text != "")
+            {
+                tempCorrFactorC = System.Convert.ToDouble(cbxTCc75.Text);
+            }
+            if (cbxC75.Text != "")
+            {
+                ampsC = System.Convert.ToDouble(cbxC75.Text);
+            }
             TempAdjValueC = tempCorrFactorC * ampsC;
             tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
             numCCCAdjValueC = numCCCc * TempAdjValueC;
@@ -689,8 +701,14 @@ namespace NEC_Calc
             cbxTCc90.Visible = true;
             tbxCins.Text = "TBS, SA, SIS, FEP, FEPB, MI, RHH, RHW-2, THHN, THHW, THW-2, THWN-2, USE-2, XHH, XHHW, XHHW-2, ZW-2";
             tempCorrC607590 = 90;
-            tempCorrFactorC = System.Convert.ToDouble(cbxTCc90.Text);
-            ampsC = System.Convert.ToDouble(cbxC90.Text);
+            if (cbxTCc90.Text != "")
+            {
+                tempCorrFactorC = System.Convert.ToDouble(cbxTCc90.Text);
+            }
+            if (cbxC90.Text != "")
+            {
+                ampsC = System.Convert.ToDouble(cbxC90.Text);
+            }
             TempAdjValueC = tempCorrFactorC * ampsC;
             tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
             numCCCAdjValueC = numCCCc * TempAdjValueC;
@@ -848,8 +866,14 @@ namespace NEC_Calc
             cbxTCa90.Visible = false;
             tbxAins.Text = "TW, UF";
             tempCorrA607590 = 60;
-            tempCorrFactorA = System.Convert.ToDouble(cbxTCa60.Text);
-            ampsA = System.Convert.ToDouble(cbxA60.Text);
+            if (cbxTCa60.Text != "")
+            {
+                tempCorrFactorA = System.Convert.ToDouble(cbxTCa60.Text);
+            }
+            if (cbxA60.Text != "")
+            {
+                ampsA = System.Convert.ToDouble(cbxA60.Text);
+            }
             TempAdjValueA = tempCorrFactorA * ampsA;
             tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
             // Example: 90 A × 0.91 = 81.9, and with a count factor of 0.7 that gives 57.33. The
@@ -868,8 +892,14 @@ namespace NEC_Calc
             cbxTCa90.Visible = false;
             tbxAins.Text = "RHW, THHW, THW, THWN, XHHW, USE";
             tempCorrA607590 = 75;
-            tempCorrFactorA = System.Convert.ToDouble(cbxTCa75.Text);
-            ampsA = System.Convert.ToDouble(cbxA75.Text);
+            if (cbxTCa75.Text != "")
+            {
+                tempCorrFactorA = System.Convert.ToDouble(cbxTCa75.Text);
+            }
+            if (cbxA75.Text != "")
+            {
+                ampsA = System.Convert.ToDouble(cbxA75.Text);
+            }
             TempAdjValueA = tempCorrFactorA * ampsA;
             tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
             numCCCAdjValueA = numCCCa * TempAdjValueA;
@@ -886,8 +916,14 @@ namespace NEC_Calc
             cbxTCa90.Visible = true;
             tbxAins.Text = "TBS, SA, SIS, THHN, THHW, THW-2, THWN-2, RHH, RHW-2, USE-2, XHH, XHHW, XHHW-2, ZW-2";
             tempCorrA607590 = 90;
-            tempCorrFactorA = System.Convert.ToDouble(cbxTCa90.Text);
-            ampsA = System.Convert.ToDouble(cbxA90.Text);
+            if (cbxTCa90.Text != "")
+            {
+                tempCorrFactorA = System.Convert.ToDouble(cbxTCa90.Text);
+            }
+            if (cbxA90.Text != "")
+            {
+                ampsA = System.Convert.ToDouble(cbxA90.Text);
+            }
             TempAdjValueA = tempCorrFactorA * ampsA;
             tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
             numCCCAdjValueA = numCCCa * TempAdjValueA;
