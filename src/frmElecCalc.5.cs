@@ -135,26 +135,38 @@ namespace NEC_Calc
 		}
 
 		/// <summary>
-		/// The copper button applies only temperature correction. It reads both pickers directly,
-		/// with no empty-text check and no conductor-count step.
+		/// The copper button applies only temperature correction. It reads both pickers, keeping
+		/// the previous value for an empty one, and has no conductor-count step.
 		/// </summary>
 		private void btnTCadjAmp_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			if (tempCorrC607590 == 60) {
-				tempCorrFactorC = System.Convert.ToDouble(cbxTCc60.Text);
-				ampsC = System.Convert.ToDouble(cbxC60.Text);
+				if (cbxTCc60.Text != "") {
+					tempCorrFactorC = System.Convert.ToDouble(cbxTCc60.Text);
+				}
+				if (cbxC60.Text != "") {
+					ampsC = System.Convert.ToDouble(cbxC60.Text);
+				}
 				TempAdjValueC = tempCorrFactorC * ampsC;
 				tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
 			}
 			if (tempCorrC607590 == 75) {
-				tempCorrFactorC = System.Convert.ToDouble(cbxTCc75.Text);
-				ampsC = System.Convert.ToDouble(cbxC75.Text);
+				if (cbxTCc75.Text != "") {
+					tempCorrFactorC = System.Convert.ToDouble(cbxTCc75.Text);
+				}
+				if (cbxC75.Text != "") {
+					ampsC = System.Convert.ToDouble(cbxC75.Text);
+				}
 				TempAdjValueC = tempCorrFactorC * ampsC;
 				tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
 			}
 			if (tempCorrC607590 == 90) {
-				tempCorrFactorC = System.Convert.ToDouble(cbxTCc90.Text);
-				ampsC = System.Convert.ToDouble(cbxC90.Text);
+				if (cbxTCc90.Text != "") {
+					tempCorrFactorC = System.Convert.ToDouble(cbxTCc90.Text);
+				}
+				if (cbxC90.Text != "") {
+					ampsC = System.Convert.ToDouble(cbxC90.Text);
+				}
 				TempAdjValueC = tempCorrFactorC * ampsC;
 				tbxTempCorrC.Text = System.Convert.ToString(TempAdjValueC);
 			}
@@ -167,20 +179,32 @@ namespace NEC_Calc
 		private void btnTCadjAmpA_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			if (tempCorrA607590 == 60) {
-				tempCorrFactorA = System.Convert.ToDouble(cbxTCa60.Text);
-				ampsA = System.Convert.ToDouble(cbxA60.Text);
+				if (cbxTCa60.Text != "") {
+					tempCorrFactorA = System.Convert.ToDouble(cbxTCa60.Text);
+				}
+				if (cbxA60.Text != "") {
+					ampsA = System.Convert.ToDouble(cbxA60.Text);
+				}
 				TempAdjValueA = tempCorrFactorA * ampsA;
 				tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
 			}
 			if (tempCorrA607590 == 75) {
-				tempCorrFactorA = System.Convert.ToDouble(cbxTCa75.Text);
-				ampsA = System.Convert.ToDouble(cbxA75.Text);
+				if (cbxTCa75.Text != "") {
+					tempCorrFactorA = System.Convert.ToDouble(cbxTCa75.Text);
+				}
+				if (cbxA75.Text != "") {
+					ampsA = System.Convert.ToDouble(cbxA75.Text);
+				}
 				TempAdjValueA = tempCorrFactorA * ampsA;
 				tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
 			}
 			if (tempCorrA607590 == 90) {
-				tempCorrFactorA = System.Convert.ToDouble(cbxTCa90.Text);
-				ampsA = System.Convert.ToDouble(cbxA90.Text);
+				if (cbxTCa90.Text != "") {
+					tempCorrFactorA = System.Convert.ToDouble(cbxTCa90.Text);
+				}
+				if (cbxA90.Text != "") {
+					ampsA = System.Convert.ToDouble(cbxA90.Text);
+				}
 				TempAdjValueA = tempCorrFactorA * ampsA;
 				tbxTempCorrA.Text = System.Convert.ToString(TempAdjValueA);
 			}

@@ -22,6 +22,14 @@ namespace NEC_Calc.Tests
             Assert.Equal("24", Text("tbxTempCorrC"));
             Assert.Equal("19.2", Text("tbxNumCCCc"));
             Assert.StartsWith("TBS, SA, SIS", Text("tbxCins"));
+
+            // A list whose text was deleted keeps the last ampacity, when its column is chosen
+            // again and when Recalculate is pressed.
+            Get<ComboBox>("cbxC90").Text = "";
+            Get<RadioButton>("rdo75").Checked = true;
+            Get<RadioButton>("rdo90").Checked = true;
+            Get<Button>("btnTCadjAmp").PerformClick();
+            Assert.Equal("19.2", Text("tbxTempCorrC"));
         }
 
         [Fact]
