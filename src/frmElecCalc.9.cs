@@ -79,8 +79,8 @@ namespace NEC_Calc
 
         /// <summary>
         /// Sums the seven group areas. An incomplete group contributes zero, so missing groups
-        /// never block the total. This does not refresh the conduit result; only the fill-percent
-        /// key handler does.
+        /// never block the total. The label's TextChanged handler refreshes the conduit and trough
+        /// results from the new total.
         /// </summary>
         private void updateTotalArea()
         {
