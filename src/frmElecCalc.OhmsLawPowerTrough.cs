@@ -740,6 +740,7 @@ namespace NEC_Calc
 						// The control holds a whole percentage, so it is divided by 100 to give
 						// the fraction; for example, 75 becomes 0.75.
 						rfTFPS = Convert.ToDouble(nudRFillt75PercentFill.Value) / 100;
+						rfTFP = Convert.ToDouble(nudRFilltPercent.Value) / 100;
 						updateRFillTroughSize();
 					} else {
 						lblRFilltResult.Text = "N/A";

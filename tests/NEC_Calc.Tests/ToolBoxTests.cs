@@ -152,7 +152,7 @@ namespace NEC_Calc.Tests
         }
 
         [Fact]
-        public void TroughWithSpliceTickedFirstUsesTheTwentyPercentFill()
+        public void TroughWithSpliceTickedFirstUsesThePlainPercentFill()
         {
             Calculator.ShowPage(form, "tabRacewayFill");
             Calculator.Type(Get<TextBox>("tbxRFilltSplice"), "1");
@@ -161,6 +161,14 @@ namespace NEC_Calc.Tests
 
             Assert.Equal("3.237", Text("lblRFillTotArea"));
             Assert.Equal("6\" x 6\"", Text("lblRFilltResult"));
+
+            // A percent fill chosen before any conductor counts once the splice is ticked.
+            Get<NumericUpDown>("nudRFillQty1").Value = 0;
+            Get<CheckBox>("ckxRFilltSplice").Checked = false;
+            Get<NumericUpDown>("nudRFilltPercent").Value = 30;
+            Get<CheckBox>("ckxRFilltSplice").Checked = true;
+            Get<NumericUpDown>("nudRFillQty1").Value = 10;
+            Assert.Equal("4\" x 4\"", Text("lblRFilltResult"));
         }
 
         [Fact]
